@@ -1,0 +1,10 @@
+namespace BelmeRia
+{
+    /// <summary>
+    /// Reply holding only a status code.
+    /// </summary>
+    public class CommonRequestCode
+    {
+        public string code { get; set; }
+    }
+}
