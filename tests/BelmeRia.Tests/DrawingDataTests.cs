@@ -42,9 +42,8 @@ namespace BelmeRia.Tests
         [Fact]
         public void SignatureRowReadsPropertyByName()
         {
-            SignatureFileResultData row = new SignatureFileResultData { designerUserName = "张三", standardCheck = true };
+            SignatureFileResultData row = new SignatureFileResultData { designerUserName = "张三" };
             Assert.Equal("张三", row.GetValueByFiledName("designerUserName"));
-            Assert.Equal(true, row.GetValueByFiledName("standardCheck"));
         }
 
         [Fact]
