@@ -95,9 +95,10 @@ namespace BelmeRia
         /// <param name="obj">a BlockRefHandleAtts object</param>
         public BlockRefHandleAtts(BlockRefHandleAtts obj)
         {
-            // Copy constructor: the new object gets its own dictionary holding the same keys and
-            // values.
+            // Copy constructor: the new object keeps the layout and gets its own dictionary holding
+            // the same keys and values.
             m_BlockHandle = obj.BlockHandle;
+            LayoutName = obj.LayoutName;
             m_attDict = new Dictionary<string, string>();
             SetValue(obj.BlockAttDict);
         }
@@ -224,7 +225,7 @@ namespace BelmeRia
             // objects.
             m_blockHandleAttsList = new List<BlockRefHandleAtts>();
             foreach (BlockRefHandleAtts tmp in values)
-                m_blockHandleAttsList.Add(new BlockRefHandleAtts(tmp.BlockHandle, tmp.BlockAttDict));
+                m_blockHandleAttsList.Add(new BlockRefHandleAtts(tmp));
         }
     }
 }

@@ -126,9 +126,7 @@ namespace BelmeRia
                 {
                     continue;
                 }
-                // Equals is called on the stored id here, so every stored entry of this type needs
-                // a non-null dwgFileId.
-                if (info.dwgFileId.Equals(dwgFileId))
+                if (dwgFileId.Equals(info.dwgFileId))
                 {
                     ret = true;
                     break;

@@ -35,6 +35,7 @@ namespace BelmeRia.Tests
             Assert.Equal(-1, atts.SourceFlag);
             atts.LayoutName = "Layout1";
             Assert.Equal(1, atts.SourceFlag);
+            Assert.Equal(1, new BlockRefHandleAtts(atts).SourceFlag);
 
             Assert.Throws<ArgumentException>(() => atts.BlockAttDict = new Dictionary<string, string> { { "图号", "A-02" } });
         }
