@@ -64,9 +64,9 @@ namespace BelmeRia
         public bool ChildrenExistWarning()
         {
             bool bExist = false;
-            foreach (DrawFrameAttributeInfo tubao in drawFrameAttributeInfoList)
+            foreach (DrawFrameAttributeInfo frame in drawFrameAttributeInfoList)
             {
-                if (tubao.ExistWarning())
+                if (frame.ExistWarning())
                 {
                     bExist = true;
                     break;
@@ -78,9 +78,9 @@ namespace BelmeRia
         public bool ChildrenExistError()
         {
             bool bExist = false;
-            foreach (DrawFrameAttributeInfo tubao in drawFrameAttributeInfoList)
+            foreach (DrawFrameAttributeInfo frame in drawFrameAttributeInfoList)
             {
-                if (tubao.ExistError())
+                if (frame.ExistError())
                 {
                     bExist = true;
                     break;
@@ -95,9 +95,9 @@ namespace BelmeRia
         public int ChildrenErrorCount()
         {
             int nCount = 0;
-            foreach (DrawFrameAttributeInfo tubao in drawFrameAttributeInfoList)
+            foreach (DrawFrameAttributeInfo frame in drawFrameAttributeInfoList)
             {
-                if (tubao.ExistError())
+                if (frame.ExistError())
                 {
                     nCount++;
                 }
@@ -111,9 +111,9 @@ namespace BelmeRia
         public int ChildrenWarningCount()
         {
             int nCount = 0;
-            foreach (DrawFrameAttributeInfo tubao in drawFrameAttributeInfoList)
+            foreach (DrawFrameAttributeInfo frame in drawFrameAttributeInfoList)
             {
-                if (tubao.ExistWarning())
+                if (frame.ExistWarning())
                 {
                     nCount++;
                 }
@@ -176,8 +176,7 @@ namespace BelmeRia
             info.drawName = "";
             info.proportion = "";
             info.drawingFrame = "";
-            List<string> tmpMsg = MsgManager.GetMsgToText();
-            info.Msg = CreateMsgText(tmpMsg);
+            info.Msg = CreateMsgText(MsgManager.GetMsgToText());
             info.ImageType = GetImageType();
             info.NodeFlag = 0;
             info.bShowGrid = true;
@@ -200,8 +199,7 @@ namespace BelmeRia
                 info.proportion = frame.proportionValue;
                 info.drawingFrame = "";
                 info.blockName = frame.blockName;
-                tmpMsg = frame.MsgManager.GetMsgToText();
-                info.Msg = CreateMsgText(tmpMsg);
+                info.Msg = CreateMsgText(frame.MsgManager.GetMsgToText());
                 // Child rows take their status from the frame's own messages only.
                 info.ImageType = frame.MsgManager.getImageType();
                 info.NodeFlag = 1;
