@@ -33,15 +33,14 @@ namespace EvbeLia
 
             try
             {
-                string jsonStr = "";
                 // OpenOrCreate keeps the read working even if the file was removed after
                 // construction.
                 fs = new System.IO.FileStream(tempFileName, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.Read);
                 sr = new System.IO.StreamReader(fs, new System.Text.UTF8Encoding(false));
-                jsonStr = sr.ReadToEnd();
+                string jsonStr = sr.ReadToEnd();
                 if (jsonStr != null && jsonStr.Length > 0)
                 {
-                    List<BindDWGResultInfo> readList = (List<BindDWGResultInfo>)JsonConvert.DeserializeObject(jsonStr, typeof(List<BindDWGResultInfo>));
+                    List<BindDWGResultInfo> readList = JsonConvert.DeserializeObject<List<BindDWGResultInfo>>(jsonStr);
                     // Clearing only after a successful parse keeps the old entries when the JSON
                     // is malformed.
                     dataList.Clear();
@@ -75,7 +74,7 @@ namespace EvbeLia
         public void SaveResultToFile(List<BindDWGResultInfo> dataList)
         {
             System.IO.FileStream fs = null;
-            System.IO.StreamWriter sr = null;
+            System.IO.StreamWriter sw = null;
             try
             {
                 // An entry with any error text is marked failed before saving, so isSuccess never
@@ -96,18 +95,18 @@ namespace EvbeLia
                 // Truncating keeps no tail of older, longer content after the new JSON.
                 fs.SetLength(0);
                 // UTF-8 without a byte order mark, matching the encoding the reader uses.
-                sr = new System.IO.StreamWriter(fs, new System.Text.UTF8Encoding(false));
-                sr.Write(jsonStr);
+                sw = new System.IO.StreamWriter(fs, new System.Text.UTF8Encoding(false));
+                sw.Write(jsonStr);
             }
             catch
             {
             }
             finally
             {
-                if (sr != null)
+                if (sw != null)
                 {
-                    sr.Flush();
-                    sr.Close();
+                    sw.Flush();
+                    sw.Close();
                 }
             }
         }
