@@ -10,6 +10,5 @@ namespace BelmeRia
         public string code { get; set; }
         public object data { get; set; }
     }
-
-}
     #endregion
+}
