@@ -11,10 +11,10 @@ namespace BelmeRia
 
         public void PutMsg(string msg, MsgType msgType)
         {
-            CheckMsg clm = new CheckMsg();
-            clm.msg = msg;
-            clm.msgType = msgType;
-            msgList.Add(clm);
+            CheckMsg checkMsg = new CheckMsg();
+            checkMsg.msg = msg;
+            checkMsg.msgType = msgType;
+            msgList.Add(checkMsg);
         }
 
         /// <summary>

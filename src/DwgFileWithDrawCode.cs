@@ -23,7 +23,7 @@ namespace BelmeRia
         public string pageNumber { get; set; }
 
         /// <summary>
-        /// Ordinal or culture string compare of drawCode, with null treated as "", so null codes
+        /// Culture-sensitive string compare of drawCode, with null treated as "", so null codes
         /// sort first.
         /// </summary>
         public int CompareTo(DwgFileWithDrawCode dwd)

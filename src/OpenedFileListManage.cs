@@ -88,14 +88,14 @@ namespace BelmeRia
         }
 
         // 通过文件名来移除dwgfileid
-        public void RemoveFileByByFileName(string File)
+        public void RemoveFileByByFileName(string file)
         {
-            if (null == File)
+            if (null == file)
                 return;
             for (int i = 0; i < fileList.Count; ++i)
             {
                 OpenFileInfo fileInfo = fileList[i];
-                if (File.Equals(fileInfo.localPath))
+                if (file.Equals(fileInfo.localPath))
                 {
                     fileList.Remove(fileInfo);
                     return;

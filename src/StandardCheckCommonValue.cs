@@ -35,14 +35,14 @@ namespace BelmeRia
         /// Values within this tolerance compare equal, e.g. 2.00005 against 2.0 gives 0, while
         /// 2.001 against 2.0 gives 1.
         /// </summary>
-        const float esp = 0.0001F;
+        const float eps = 0.0001F;
         /// <summary>
         /// dwd must not be null, because its ordervalue is read without a check.
         /// </summary>
         public int CompareTo(SortDwgFileWithDrawCode dwd)
         {
             int ret = 0;
-            if (Math.Abs(ordervalue - dwd.ordervalue) <= esp)
+            if (Math.Abs(ordervalue - dwd.ordervalue) <= eps)
             {
                 ret = 0;
             }
