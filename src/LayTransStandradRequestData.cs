@@ -1,46 +1,82 @@
 using System;
 using System.Collections.Generic;
-
 namespace BelmeRia
 {
-    public class LayTransStandrad
+
+    /// <summary>
+    /// 图层转换标准
+    /// </summary>
+    public class LayTransStandradRequestData
     {
-        /// <summary>
-        /// createTime stays a string here, unlike the DateTime fields in Specialty, so any date
-        /// text is accepted.
-        /// </summary>
-        public string createTime { get; set; }
+        public string code { get; set; }
 
-        public string createUserId { get; set; }
-
-        public string createUserName { get; set; }
-
-        /// <summary>
-        /// Int16 color: a JSON number outside -32768..32767 makes deserialization throw.
-        /// </summary>
-        public Int16 layerColor { get; set; }
-
-        public int layerDelFlag { get; set; }
-
-        public string layerName { get; set; }
-
-        public string layerSpecialtyCode { get; set; }
-
-        public string layerSpecialtyName { get; set; }
-        public int layerSwitch { get; set; }
-        public int layerSwitchType { get; set; }
-
-        public string laytransStandardId { get; set; }
-
-        public int laytransStandardVer { get; set; }
-
-        public string referSpecialtyCode { get; set; }
-
-        public string referSpecialtyName { get; set; }
+        public LayTransStandradData data { get; set; }
     }
 
-    public class LayTransStandradData
+    /// <summary>
+    /// One latest-version drawing record. The DateTime fields are parsed by Newtonsoft, so a null
+    /// or unparsable date string makes the whole reply fail to deserialize.
+    /// </summary>
+    public class NewestDwgFile
     {
-        public List<LayTransStandrad> LIST { get; set; }
+        /// <summary>
+        /// 图纸详情id
+        /// </summary>
+        public string dwgFileDetailId { get; set; }
+
+        public string dwgFileId { get; set; }
+
+        /// <summary>
+        /// 返回结果
+        /// </summary>
+        public string dwgServerUrl { get; set; }
+
+        /// <summary>
+        /// 文件名称
+        /// </summary>
+        public string dwgFileName { get; set; }
+
+        /// <summary>
+        /// The version counters and flags below are ints, so any key missing from the JSON reads as
+        /// 0.
+        /// </summary>
+        public int dwgFileVer { get; set; }
+
+        public int dwgFileTmpVer { get; set; }
+
+        public DateTime dwgFileUpdateTime { get; set; }
+
+        public DateTime updateTime { get; set; }
+
+        public string drawCode { get; set; }
+
+        public string drawName { get; set; }
+
+        public int dwgFileType { get; set; }
+
+        public int dwgProofreadFlag { get; set; }
+
+        public int dwgFinishedFlag { get; set; }
+
+        public int assembleType { get; set; }
+
+        public int dwgFileDetailDelFlag { get; set; }
+
+        /// <summary>
+        /// A joined text form of the version, kept as a string. No parsing happens here.
+        /// </summary>
+        public string dwgFileVerJoin { get; set; }
+    }
+
+    public class NewestDwgFileData
+    {
+        public List<NewestDwgFile> LIST { get; set; }
+    }
+
+    public class NewestDwgFileRequestData
+    {
+        public string code { get; set; }
+
+        public NewestDwgFileData data { get; set; }
     }
 }
